@@ -62,7 +62,7 @@ namespace planetarium
             c[31] = new city(30, "Zapadosibiřká rovina", 75, 60, "LightGreen", p[1]);
             c[32] = new city(30, "Moskva", 37.62, 55.75, "Green", p[1]);
             c[33] = new city(20, "Stockholm", 18.06324, 59.334591, "Green", p[1]);
-            c[34] = new city(20, "Helsinky", 24.945831, 24.945831, "Green", p[1]);
+            c[34] = new city(20, "Helsinky", 24.945831, 60.169856, "Green", p[1]);
             c[35] = new city(20, "Oslo", 10.757933, 59.911491, "Green", p[1]);
             c[36] = new city(20, "Madrid", -3.70256, 40.4165, "Green", p[1]);
             c[37] = new city(20, "Palma de Mallorca", 2.650544, 39.571625, "Green", p[1]);

@@ -30,6 +30,10 @@ namespace planetarium
 		{
 			return period;
 		}
+		public DateTime get_rot0()
+		{
+			return rot0;
+		}
 		public double get_density()
 		{
 			return atmdensity;
