@@ -21,6 +21,9 @@ namespace planetarium
 			this.color=color;
 			this.p=p;
 		}
+		/// <summary>
+		/// Latitude and longitude are kept in radians.
+		/// </summary>
 		public double get_lat()
 		{
 			return lat;

@@ -12,7 +12,6 @@ namespace planetarium
 		public double x,y,z;
 		public double distance;
 		public double R;
-		private string constellation;
 		public star()
 		{
 		}
@@ -27,7 +26,6 @@ namespace planetarium
 			this.name=name;
 			this.magnitude=magnitude;
 			this.distance=distance;
-			this.constellation=constellation;
 			lon=ha/24+ma/1440+sa/86400;
 			lon=lon*2*Math.PI;
 			lat=da+dm/60+ds/3600;
