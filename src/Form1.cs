@@ -183,7 +183,10 @@ namespace planetarium
 				}
 				if (!project(dx,dy,dz,out pt)) continue;
 				size=Math.Max(3,Math.Asin(Math.Min(1,p[b].get_radius()/d))/(Math.PI/2)*rad);
-				g.FillEllipse(p[b].getbrush(),pt.X-(float)size,pt.Y-(float)size,2*(float)size,2*(float)size);
+				using (Brush br=p[b].getbrush())
+				{
+					g.FillEllipse(br,pt.X-(float)size,pt.Y-(float)size,2*(float)size,2*(float)size);
+				}
 				g.DrawString(p[b].getname(),Font,Brushes.White,pt.X+(float)size,pt.Y);
 			}
 			for (b=0;b<count;b++)
@@ -194,9 +197,11 @@ namespace planetarium
 				dz=c[b].getz()-ro.getz();
 				if (dx*c[b].up.x+dy*c[b].up.y+dz*c[b].up.z>=0) continue;
 				if (!project(dx,dy,dz,out pt)) continue;
-				Font f=new Font(FontFamily.GenericSansSerif,c[b].size);
-				g.DrawString(c[b].getname(),f,new SolidBrush(Color.FromName(c[b].color)),pt);
-				f.Dispose();
+				using (Font f=new Font(FontFamily.GenericSansSerif,c[b].size))
+				using (Brush br=new SolidBrush(Color.FromName(c[b].color)))
+				{
+					g.DrawString(c[b].getname(),f,br,pt);
+				}
 			}
 			dx=ro.getx()-p[1].getx();
 			dy=ro.gety()-p[1].gety();
