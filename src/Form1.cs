@@ -92,6 +92,34 @@ namespace planetarium
 				c[b].compute_position(clock);
 			}
 			r[0].move(1,p,8,r);
+			// A rocket that comes down on Earth stands on the nearest place there.
+			if (!r[0].is_ground()&&get_height()<=0)
+			{
+				city near=null;
+				double d,neard=double.MaxValue;
+				for (b=0;b<count;b++)
+				{
+					if (c[b].p!=p[1]) continue;
+					d=Math.Sqrt((c[b].getx()-r[0].getx())*(c[b].getx()-r[0].getx())+(c[b].gety()-r[0].gety())*(c[b].gety()-r[0].gety())+
+						(c[b].getz()-r[0].getz())*(c[b].getz()-r[0].getz()));
+					if (d<neard)
+					{
+						neard=d;
+						near=c[b];
+					}
+				}
+				r[0].set_ground(near);
+			}
+		}
+		/// <summary>
+		/// The rocket's height above Earth: the distance of its centre from Earth's less Earth's radius.
+		/// </summary>
+		public double get_height()
+		{
+			double dx=r[0].getx()-p[1].getx();
+			double dy=r[0].gety()-p[1].gety();
+			double dz=r[0].getz()-p[1].getz();
+			return Math.Sqrt(dx*dx+dy*dy+dz*dz)-p[1].get_radius();
 		}
 		private void timer_Tick(object sender,EventArgs ev)
 		{
@@ -203,10 +231,7 @@ namespace planetarium
 					g.DrawString(c[b].getname(),f,br,pt);
 				}
 			}
-			dx=ro.getx()-p[1].getx();
-			dy=ro.gety()-p[1].gety();
-			dz=ro.getz()-p[1].getz();
-			d=Math.Sqrt(dx*dx+dy*dy+dz*dz)-p[1].get_radius();
+			d=get_height();
 			dx=ro.getvx()-p[1].vx;
 			dy=ro.getvy()-p[1].vy;
 			dz=ro.getvz()-p[1].vz;

@@ -310,5 +310,44 @@ namespace planetarium
 				File.Delete("planetarium.txt");
 			}
 		}
+
+		[Fact]
+		public void a_rocket_that_comes_down_on_earth_stands_on_a_place_there_and_launches_again()
+		{
+			using (Form1 f=new Form1())
+			{
+				rocket r=f.r[0];
+				int a,b;
+				f.step();
+				f.Form1_KeyDown(f,new KeyEventArgs(Keys.M));
+				for (a=0;a<10;a++)
+				{
+					f.step();
+				}
+				f.Form1_KeyDown(f,new KeyEventArgs(Keys.M));
+				for (a=0;a<1000&&!r.is_ground();a++)
+				{
+					f.step();
+				}
+				Assert.True(r.is_ground());
+				f.step();
+				f.save("landed.txt");
+				string place=File.ReadAllLines("landed.txt")[8].Split(';')[9];
+				File.Delete("landed.txt");
+				for (b=0;f.c[b].getname()!=place;b++) ;
+				Assert.Same(f.p[1],f.c[b].p);
+				vector up=axis(r);
+				Assert.Equal(f.c[b].getx(),r.getx()-up.x*0.025,6);
+				Assert.Equal(f.c[b].gety(),r.gety()-up.y*0.025,6);
+				double h=f.get_height();
+				f.Form1_KeyDown(f,new KeyEventArgs(Keys.M));
+				for (a=0;a<10;a++)
+				{
+					f.step();
+				}
+				Assert.False(r.is_ground());
+				Assert.True(f.get_height()>h+0.5);
+			}
+		}
 	}
 }
