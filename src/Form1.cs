@@ -96,12 +96,15 @@ namespace planetarium
 			if (!r[0].is_ground()&&get_height()<=0)
 			{
 				city near=null;
-				double d,neard=double.MaxValue;
+				double x=r[0].getx(),y=r[0].gety(),z=r[0].getz();
+				double dx,dy,dz,d,neard=double.MaxValue;
 				for (b=0;b<count;b++)
 				{
 					if (c[b].p!=p[1]) continue;
-					d=Math.Sqrt((c[b].getx()-r[0].getx())*(c[b].getx()-r[0].getx())+(c[b].gety()-r[0].gety())*(c[b].gety()-r[0].gety())+
-						(c[b].getz()-r[0].getz())*(c[b].getz()-r[0].getz()));
+					dx=c[b].getx()-x;
+					dy=c[b].gety()-y;
+					dz=c[b].getz()-z;
+					d=Math.Sqrt(dx*dx+dy*dy+dz*dz);
 					if (d<neard)
 					{
 						neard=d;
