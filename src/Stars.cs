@@ -15,14 +15,14 @@ namespace planetarium
         private star[] s;
         /// <summary>
         /// This value sets the array length when an instance is built. The constructor writes up to
-        /// index 303, so any value below 304 throws IndexOutOfRangeException during construction.
+        /// index 326, so any value below 327 throws IndexOutOfRangeException during construction.
         /// Changing it later has no effect on arrays that already exist.
         /// </summary>
-        public static int number = 304;
+        public static int number = 327;
         public int used = 50;
 
         /// <summary>
-        /// Fills every slot from 0 to 303 with literal data. The argument order is name, apparent
+        /// Fills every slot from 0 to 326 with literal data. The argument order is name, apparent
         /// magnitude, right ascension (hours, minutes, seconds), declination (degrees, minutes,
         /// seconds), distance in light years, and Czech constellation name. An empty string means
         /// no constellation name is given for that entry.
@@ -54,11 +54,12 @@ namespace planetarium
             s[9] = new star("Groombridge 1618 (in Ursa Major)", 6.60f, 10d, 11d, 22.14f, 49d, 27d, 15.3f, 15.9f, "Velká mědvědice");
             s[10] = new star("ο2 Eridani", 4.43f, 4d, 15d, 16.32f, 7d, 39d, 10.3f, 15.9f, "");
             s[11] = new star("70 Opchiuchi A", 4.24f, 18d, 5d, 27.29f, 2d, 30d, 0.4f, 16.3f, "Hadonoš");
-            s[11] = new star("70 Opchiuchi B", 6.01f, 18d, 5d, 27.29f, 2d, 30d, 0.4f, 16.6f, "Hadonoš");
+            s[324] = new star("70 Opchiuchi B", 6.01f, 18d, 5d, 27.29f, 2d, 30d, 0.4f, 16.6f, "Hadonoš");
             s[12] = new star("Altair (α Aquilae)", 0.76f, 19d, 50d, 47d, 8d, 52d, 6d, 16.7f, "Orel");
 
             // Up to this point, entries are ordered by increasing distance in light years. The
-            // index therefore doubles as a rough proximity rank within this block.
+            // index therefore doubles as a rough proximity rank within this block, apart from
+            // 70 Ophiuchi B at 324.
             s[13] = new star("σ Draconis", 4.67f, 19d,32d,21.59f,69d,39d,40.2f,18.8f,"Drak");
             s[14] = new star("Gliese 570 (in Libra)", 5.72f,14d,57d,28d,-21d,-24d,-55.7f,19d,"Váhy");
             s[15] = new star("η Cassiopeiae", 3.46f,0d,49d,6.29f,57d,48d,54.7f,19.4f,"Kasiopea");
@@ -77,7 +78,7 @@ namespace planetarium
             // Some names contain a tab character before the component letter. The name is kept
             // exactly as written, so any lookup by name has to match that tab.
             s[25] = new star("Gliese 667 (in Scorpius)	A", 6.29f, 17d, 18d, 57.18f, -34d, -59d, -23.3f, 23.2f, "Štír");
-            s[25] = new star("Gliese 667 (in Scorpius)	B", 7.24f, 17d, 18d, 57.18f, -34d, -59d, -23.3f, 23.2f, "Štír");
+            s[325] = new star("Gliese 667 (in Scorpius)	B", 7.24f, 17d, 18d, 57.18f, -34d, -59d, -23.3f, 23.2f, "Štír");
             s[26] = new star("Gliese 105 (in Cetus) A", 5.79f, 2d, 36d, 4.89f, 6d, 53d, 12.7f, 23.4f, "");
             s[27] = new star("HD 4628 (in Pisces)", 5.74f, 0d, 48d, 22.98f, 5d, 16d, 50.2f, 24.3f, "Ryby");
             s[28] = new star("β Hydri", 2.82f, 0d, 25d, 45.07f, -77d, -15d, -15.2f, 24.3f, "");
@@ -122,32 +123,32 @@ namespace planetarium
             s[63] = new star("Gliese 638 (in Hercules)", 8.10f, 16d, 4d, 6.35f, 33d, 30d, 33.2f, 31.9f, "Herkules");
             s[64] = new star("HR 511", 5.63f, 1d, 47d, 44.83f, 63d, 51d, 9d, 32.8f, "");
             s[65] = new star("HR 5256", 6.49f, 13d, 57d, 32.06f, 61d, 29d, 34.3f, 33d, "");
-            s[66] = new star("α Mensae	G5V", 5.08f, 6d, 10d, 13.93f, -74d, -45d, -11d, -33.1f, "");
+            s[66] = new star("α Mensae	G5V", 5.08f, 6d, 10d, 13.93f, -74d, -45d, -11d, 33.1f, "");
             s[67] = new star("Gliese 453", 6.99f, 11d, 57d, 57.63f, -27d, -42d, -25.4f, 33.2f, "");
             s[68] = new star("Pollux", 1.16f, 7d, 45d, 18.95f, 28d, 1d, 34.3f, 33.7f, "");
             s[69] = new star("HD 17925 (32 G. Eridani)", 6.05f , 2d, 52d, 31.65f, -12d, -46d, -11d, 33.9f, "");
             
-            s[60] = new star("ι Persei", 4.05f, 3d, 9d, 4.02f, 49d, 36d, 47.8f, 34.4f, "");
-            s[61] = new star("Wolf 635	A", 7.70f, 17d, 5d, 4.47f, -5d, -3d, -59.4f, 35.1f, "");
-            s[62] = new star("HR 9038	A", 6.36f, 23d, 52d, 25.32f, 75d, 32d, 40.5d, 35.2f, "");
-            s[63] = new star("ζ Herculis A", 2.91f, 16d, 41d, 17.16f, 31d, 36d, 9.8f, 35.2f, "");
-            s[64] = new star("ζ Herculis B", 5.43f, 16d, 41d, 17.16f, 31d, 36d, 9.8f, 35.2f, "");
-            s[65] = new star("δ Trianguli", 4.84f, 2d, 17d, 3.23f, 34d, 13d, 27.2f, 35.4f, "Trojúhelník");
-            s[66] = new star("β Virginis", 3.59f, 11d, 50d, 41.72f, 1d, 45d, 53d, 35.6f, "Panna");
-            s[67] = new star("Gliese 86	A", 6.12f, 2d, 10d, 22.07f, -50d, 49d, 25.4f, 35.6f, "");
-            s[68] = new star("Gliese 688A", 6.53f, 17d, 39d, 16.92f, 3d, 33d, 18.9f, 35.9f, "");
-            s[69] = new star("HR 6806	", 6.38f, 18d, 9d, 37.42f, 38d, 27d, 28d, 36d, "");
+            s[304] = new star("ι Persei", 4.05f, 3d, 9d, 4.02f, 49d, 36d, 47.8f, 34.4f, "");
+            s[305] = new star("Wolf 635	A", 7.70f, 17d, 5d, 4.47f, -5d, -3d, -59.4f, 35.1f, "");
+            s[306] = new star("HR 9038	A", 6.36f, 23d, 52d, 25.32f, 75d, 32d, 40.5d, 35.2f, "");
+            s[307] = new star("ζ Herculis A", 2.91f, 16d, 41d, 17.16f, 31d, 36d, 9.8f, 35.2f, "");
+            s[308] = new star("ζ Herculis B", 5.43f, 16d, 41d, 17.16f, 31d, 36d, 9.8f, 35.2f, "");
+            s[309] = new star("δ Trianguli", 4.84f, 2d, 17d, 3.23f, 34d, 13d, 27.2f, 35.4f, "Trojúhelník");
+            s[310] = new star("β Virginis", 3.59f, 11d, 50d, 41.72f, 1d, 45d, 53d, 35.6f, "Panna");
+            s[311] = new star("Gliese 86	A", 6.12f, 2d, 10d, 22.07f, -50d, -49d, -25.4f, 35.6f, "");
+            s[312] = new star("Gliese 688A", 6.53f, 17d, 39d, 16.92f, 3d, 33d, 18.9f, 35.9f, "");
+            s[313] = new star("HR 6806	", 6.38f, 18d, 9d, 37.42f, 38d, 27d, 28d, 36d, "");
             
-            s[60] = new star("Gliese 505	A	", 6.52f, 13d, 16d, 51.05f, 17d, 1d, 1.8f, 36.1f, "");
-            s[61] = new star("Denebol", 2.14f, 11d, 49d, 3.58f, 14d, 34d, 19.4f, 36.2f, "");
-            s[62] = new star("54 Piscium", 5.88f, 0d, 39d, 21.81f, 21d, 15d, 1.7f, 36.2f, "");
-            s[63] = new star("γ Serpentis", 3.85f, 15d, 56d, 27.18f, 15d, 39d, 41.8f, 36.3f, "");
-            s[64] = new star("Gliese 320", 6.58f, 8d, 43d, 18.48f, -38d, -52d, -56.6f, 36.3f, "");
-            s[65] = new star("Gliese 370", 7.67f, 9d, 51d, 6.31f, -43d, -30d, -10d, 36.4f, "");
-            s[66] = new star("11 Leonis Minoris A", 5.40f, 9d, 35d, 39.5d, 35d, 48d, 36.5d, 36.5d, "Malý lev");
-            s[67] = new star("θ Persei	A", 4.10f, 2d, 44d, 11.99f, 49d, 13d, 42.4f, 36.6f, "");
-            s[68] = new star("Arcturus(α Boötis)", -0.05f, 14d, 15d, 39.67f, 19d, 10d, 56.7f, 36.7f, "Pastýř");
-            s[69] = new star("Muphrid", 2.68f, 13d, 54d, 41.08f, 18d, 23d, 51.8f, 37d, "Pastýř");
+            s[314] = new star("Gliese 505	A	", 6.52f, 13d, 16d, 51.05f, 17d, 1d, 1.8f, 36.1f, "");
+            s[315] = new star("Denebol", 2.14f, 11d, 49d, 3.58f, 14d, 34d, 19.4f, 36.2f, "");
+            s[316] = new star("54 Piscium", 5.88f, 0d, 39d, 21.81f, 21d, 15d, 1.7f, 36.2f, "");
+            s[317] = new star("γ Serpentis", 3.85f, 15d, 56d, 27.18f, 15d, 39d, 41.8f, 36.3f, "");
+            s[318] = new star("Gliese 320", 6.58f, 8d, 43d, 18.48f, -38d, -52d, -56.6f, 36.3f, "");
+            s[319] = new star("Gliese 370", 7.67f, 9d, 51d, 6.31f, -43d, -30d, -10d, 36.4f, "");
+            s[320] = new star("11 Leonis Minoris A", 5.40f, 9d, 35d, 39.5d, 35d, 48d, 36.5d, 36.5d, "Malý lev");
+            s[321] = new star("θ Persei	A", 4.10f, 2d, 44d, 11.99f, 49d, 13d, 42.4f, 36.6f, "");
+            s[322] = new star("Arcturus(α Boötis)", -0.05f, 14d, 15d, 39.67f, 19d, 10d, 56.7f, 36.7f, "Pastýř");
+            s[323] = new star("Muphrid", 2.68f, 13d, 54d, 41.08f, 18d, 23d, 51.8f, 37d, "Pastýř");
             
             s[70] = new star("Gliese 902", 7.09f, 23d, 39d, 36.83f, -72d, -43d, -19.8f, 37.2f, "");
             s[71] = new star("Gliese 169", 8.30f, 4d, 29d, 0.12f, 21d, 55d, 21.7f, 37.4f, "");
@@ -240,7 +241,7 @@ namespace planetarium
             s[144] = new star("26 Draconis B",7.95f, 17d, 34d, 60d, 61d, 52d, 30d,46d,"");
             s[145] = new star("α Fornacis A",3.8f, 3d, 12d, 4d, -28d, -59d, -21d,46d,"");
             s[146] = new star("α Fornacis B",6.73f, 3d, 12d, 4d, -28d, -59d, -21d,46d,"");
-            s[147] = new star("Gliese 42", 7.48f, 0d, 53d, 1d, -30d, -21d, 25d, 46.2f, "");
+            s[147] = new star("Gliese 42", 7.48f, 0d, 53d, 1d, -30d, -21d, -25d, 46.2f, "");
             s[148] = new star("Gliese 481 [it]", 7.91f, 12d, 41d, 6d, 15d, 22d, 36d, 46.2f, "");
             s[149] = new star("Gliese 611 [it] A", 6.71f, 16d, 4d, 57d, 39d, 9d, 23d, 46.4f, "");
             
@@ -272,7 +273,7 @@ namespace planetarium
             s[173] = new star("OU Geminorum", 6.76f, 6d, 26d, 10d, 18d, 45d, 25d, 48.2f, "");
             s[174] = new star("α Corvi", 4.02f, 12d, 8d, 25d, -24d, -43d, -44d, 48.2f, "");
             s[175] = new star("20 Leonis Minoris A", 5.4f, 10d, 1d, 1d, 31d, 55d, 25d, 48.6f, "Malý lev");
-            s[176] = new star("AB Doradus A", 6.98f, 5d, 28d, 45d, -65d, 26d, 55d, 48.7f, "");
+            s[176] = new star("AB Doradus A", 6.98f, 5d, 28d, 45d, -65d, -26d, -55d, 48.7f, "");
             s[177] = new star("ν Phoenicis", 4.57f, 1d, 15d, 11d, -45d, -31d, -54d, 48.7f, "Fénix");
             s[178] = new star("Gliese 1021", 5.8f, 0d, 45d, 45d, -47d, -33d, -6d, 48.7f, "");
             s[179] = new star("Gliese 52 [nl]", 8.98f, 1d, 7d, 9d, 63d, 56d, 30d, 48.8f, "");
@@ -281,7 +282,7 @@ namespace planetarium
             s[181] = new star("Alderamin", 2.45f, 21d, 18d, 35d, 62d, 35d, 8d, 48.8f, "Cefea");
             s[182] = new star("Gliese 738 A", 6.22f, 18d, 57d, 2d, 32d, 54d, 5d, 48.9f, "");
             s[183] = new star("Gliese 738 B", 7.53f, 18d, 57d, 2d, 32d, 54d, 5d, 48.9f, "");
-            s[184] = new star("Canopus", -0.72f, 6d, 23d, 57.12f, -52d, -41d, 44.5d, 310d, "Lodní kýl");
+            s[184] = new star("Canopus", -0.72f, 6d, 23d, 57.12f, -52d, -41d, -44.5d, 310d, "Lodní kýl");
             s[185] = new star("Rigel", 0.18f, 5d, 14d, 32.272f, -8d, -12d, -5.91d, 800d, "Orion");
             s[186] = new star("Alchernar", 0.46f, 1d, 37d, 42.845481872558594d, -57d, -14d, -12.3101f, 142.5d, "Eridanus");
             s[187] = new star("Betalgueze", 0.58f, 5d, 55d, 10.3f, 7d, 24d, 25d, 640d, "Orion");
@@ -344,7 +345,7 @@ namespace planetarium
             s[232] = new star("Naos", 2.21f, 8d, 3d, 35.099998474121094d, -40d, 0d, -11.600000381469727d, 1080d, "Lodní záď");
             s[233] = new star("Lambda Velorum", 2.23f, 9d, 7d, 59.757869720458984d, -43d, -25d, -57.327301025390625d, 545d, "Plachty");
             s[234] = new star("Etamin", 2.23f, 17d, 56d, 36.369880676269531d, 51d, 29d, 20.024200439453125d, 154.3f, "Drak");
-            s[235] = new star("Gemma A", 2.24f, 15d, 34d, 41.268100738525391d, -43d, -25d, -57.327301025390625d, 545d, "Severní koruna");
+            s[235] = new star("Gemma A", 2.24f, 15d, 34d, 41.268100738525391d, 26d, 42d, 52.9d, 75d, "Severní koruna");
             s[236] = new star("Sadr", 2.24f, 20d, 22d, 13.70184040069580d, 40d, 15d, 24.045000076293945d, 1800d, "Labuť");
             s[237] = new star("Schedir", 2.25f, 0d, 40d, 30.440999984741211d, 56d, 32d, 14.392200469970703d, 238.1f, "Kasiopeja");
             s[238] = new star("Aspidiske", 2.25f, 9d, 17d, 5.4068598747253418d, -59d, -16d, -30.835300445556641d, 690d, "Lodní kýl");
@@ -365,12 +366,12 @@ namespace planetarium
             s[251] = new star("Gama Cassiopeiae", 2.39f, 0d, 56d, 42d, 60d, 43d, 0.26499998569488525d, 550d, "Kasiopea");
             s[252] = new star("Enif", 2.4f, 21d, 44d, 11.156140327453613d, 9d, 52d, 30.031099319458008d, 690.6f, "Pegas");
             s[253] = new star("Aludra", 2.4f, 7d, 24d, 5.7022800445556641d, -29d, -18d, -11.1798f, 2000d, "Velký pes");
-            s[253] = new star("Avoir A", 2.4f, 8d, 22d, 30.835260391235352d, -59d, -30d, -34.143100738525391d, 610d, "Lodní kýl");
+            s[326] = new star("Avoir A", 2.4f, 8d, 22d, 30.835260391235352d, -59d, -30d, -34.143100738525391d, 610d, "Lodní kýl");
             s[254] = new star("Scheat", 2.42f, 23d, 3d, 46.457458496093750d, 28d, 4d, 58.033599853515625d, 196d, "Pegas");
             s[255] = new star("Phekda", 2.43f, 11d, 53d, 49.799999237060547d, 53d, 41d, 41d, 83.2f, "Velká medvědice");
             s[256] = new star("Kappa Velorum", 2.46f, 9d, 22d, 6.8176097869873047d, -55d, 0d, -38.401699066162109d, 570d, "Plachty");
             s[257] = new star("Markab", 2.49f, 23d, 4d, 45.65345001220703d, 15d, 12d, 18.961700439453125d, 133.4f, "Pegas");
-            s[258] = new star("Gienah", 2.5f, 12d, 15d, 48.370811462402344d, -55d, 0d, -38.401699066162109d, 153.7f, "Labuť");
+            s[258] = new star("Gienah", 2.5f, 12d, 15d, 48.370811462402344d, -17d, -32d, -30.95d, 153.7f, "Havran");
             
             s[259] = new star("Altarf", 3.5f, 8d, 16d, 30.921009063720703d, 9d, 11d, 7.9579000473022461d, 303.5d, "Rak");
             s[260] = new star("Asellus Australis", 3.94f, 8d, 44d, 41.110000610351562d, 18d, 9d, 17.5d, 136d, "Rak");
@@ -416,7 +417,7 @@ namespace planetarium
             s[294] = new star("Prajapati", 3.72f, 5d, 59d, 31.549999237060547d, 54d, 17d, 5.9000000953674316, 140d, "Vozka");
             s[295] = new star("Nu aurigae", 3.97f, 5d, 51d, 29.389999389648438d, 39d, 8d, 54.5d, 215d, "Vozka");
             s[296] = new star("Izar", 2.35f, 14d, 44d, 59.25d, 27d, 4d, 27d, 210d, "Pastýř");
-            s[297] = new star("Epsilon Bootis", 2.7f, 14d, 44d, 59.200000762939453d, 27d, 4d, 27d, 0d, "Pastýř");
+            s[297] = new star("Epsilon Bootis", 2.7f, 14d, 44d, 59.200000762939453d, 27d, 4d, 27d, 210d, "Pastýř");
             s[298] = new star("Seginus", 3.04f, 14d, 32d, 4.7600002288818359d, 38d, 18d, 28.4f, 85d, "Pastýř");
             
             s[299] = new star("Princeps", 3.46f, 15d, 15d, 30.100000381469727d, 33d, 18d, 54.400001525878906, 117d, "Pastýř");

@@ -12,10 +12,10 @@ namespace planetarium
         /// </summary>
         static public void create (planet[] p, string name, ref city[] c,ref int count)
         {
-            // count and the array length are both 293, so valid slots are 0 to 292. An entry added
-            // past c[292] throws IndexOutOfRangeException unless this number is raised with it. An
+            // count and the array length are both 296, so valid slots are 0 to 295. An entry added
+            // past c[295] throws IndexOutOfRangeException unless this number is raised with it. An
             // entry added below it replaces whatever that slot already holds.
-            count = 293;
+            count = 296;
             // A fresh array is built on every call, so entries never carry over between calls.
             // Slots start out null until their assignment below runs.
             c = new city[count];        
@@ -39,7 +39,7 @@ namespace planetarium
             c[10] = new city(20, "Anchorage", -149.900280, 61.218060, "Green", p[1]);
             c[11] = new city(20, "Lima", -77.02824, -12.04318, "Green", p[1]);
             c[12] = new city(20, "Londýn", -0.118092, 51.509865, "Green", p[1]);
-            c[13] = new city(20, "Valparaíso", -109.367, -27.117, "Green", p[1]);
+            c[13] = new city(20, "Valparaíso", -71.61269, -33.04720, "Green", p[1]);
             c[14] = new city(20, "Buenos Aires", -58.381592, -34.603722, "Green", p[1]);
             c[15] = new city(30, "Brasilská vysočina", -47.882778, -15.793889, "Brown", p[1]);
             c[16] = new city(20, "Dakar", -17.44406, 14.6937, "Green", p[1]);
@@ -138,7 +138,7 @@ namespace planetarium
             c[101] = new city(10, "Suva", 178.441895, -18.1416, "Green", p[1]);
             c[102] = new city(10, "Karáči", 67.0822, 24.9056, "Green", p[1]);
             
-            c[103] = new city(10, "Bombej", 67.005615, 24.946218, "Green", p[1]);
+            c[103] = new city(10, "Bombej", 72.877426, 19.076090, "Green", p[1]);
             c[104] = new city(10, "Islamabad", 73.04329, 33.72148, "Green", p[1]);
             c[105] = new city(10, "Lagos Nigeria", 3.39467, 6.45407, "Green", p[1]);
             c[106] = new city(10, "Alžír", 3.086472, 36.737232, "Orange", p[1]);
@@ -345,9 +345,9 @@ namespace planetarium
             c[269] = new city(30, "Hesperia Planum", 110, -22.27, "Red", p[4]);
             c[270] = new city(30, "Icaria Planum", 253.5, -43.18, "Red", p[4]);
             c[271] = new city(30, "Lucus Planum", 182, -3.96, "Red", p[4]);
-            c[272] = new city(30, "Lunae Planum", 294, 10.38, "Red", p[4]);
-            c[273] = new city(30, "Malea Planum", 65, -64.75, "Red", p[4]);
-            c[272] = new city(30, "Meridiani Planum", 357.5, 0.2, "Red", p[4]);
+            c[293] = new city(30, "Lunae Planum", 294, 10.38, "Red", p[4]);
+            c[294] = new city(30, "Malea Planum", 65, -64.75, "Red", p[4]);
+            c[295] = new city(30, "Meridiani Planum", 357.5, 0.2, "Red", p[4]);
             c[272] = new city(30, "Nepenthes Planum", 113.4, 12.46, "Red", p[4]);
             c[273] = new city(30, "Oenotria Plana", 76, -8, "Red", p[4]);
             c[274] = new city(30, "Olympia Planum", 195, 81.91, "Red", p[4]);

@@ -87,7 +87,7 @@ namespace planetarium
 				dir=east;
 				vector upneg=new vector(-north.x,-north.y,-north.z);
 				// The saved positions are taken before the corners move, matching
-				// compute_position, where the difference gives a per-step velocity.
+				// compute_position, where the difference over the time step gives the velocity.
 				for (a=0;a<8;a++)
 				{
 					point[a].savedx=point[a].getx();
@@ -145,7 +145,7 @@ namespace planetarium
 		/// Rebuilds the box on the city's current up vector with the base centred at the city
 		/// point, unlike the constructor which uses the planet surface.
 		/// </summary>
-		public void compute_position()
+		public void compute_position(float time)
 		{
 			int a;
 			vector up=new vector(0,0,0);
@@ -211,13 +211,12 @@ namespace planetarium
 			point[7].setx(px+dir.x*width/2+upneg.x*width/2);
 			point[7].sety(py+dir.y*width/2+upneg.y*width/2);
 			point[7].setz(pz+dir.z*width/2+upneg.z*width/2);
-			// Velocity is the displacement since the last call, not divided by the time step, so
-			// it equals a true velocity only when the step is one time unit.
+			// Velocity is the displacement since the last call divided by the time step.
 			for (a=0;a<8;a++)
 			{
-				point[a].vx=point[a].getx()-point[a].savedx;
-				point[a].vy=point[a].gety()-point[a].savedy;
-				point[a].vz=point[a].getz()-point[a].savedz;
+				point[a].vx=(point[a].getx()-point[a].savedx)/time;
+				point[a].vy=(point[a].gety()-point[a].savedy)/time;
+				point[a].vz=(point[a].getz()-point[a].savedz)/time;
 			}
 		}
 		public string getname()
@@ -468,7 +467,7 @@ namespace planetarium
 			double x,y,z;
 			if (c!=null)
 			{
-				compute_position();
+				compute_position(time);
 			}
 			else
 			{

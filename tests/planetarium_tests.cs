@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -53,10 +54,15 @@ namespace planetarium
 		{
 			stars s=new stars();
 			int a;
-			for (a=0;a<304;a++)
+			HashSet<string> names=new HashSet<string>();
+			for (a=0;a<327;a++)
 			{
-				Assert.NotNull(s.get_star(a));
+				names.Add(s.get_star(a).name);
 			}
+			// Components and the blocks once written over other stars keep their own slots.
+			Assert.Equal(327,names.Count);
+			Assert.Subset(names,new HashSet<string> {"70 Opchiuchi A","Gliese 667 (in Scorpius)\tA",
+				"α Mensae\tG5V","ι Persei","Gliese 505\tA\t","Aludra"});
 			star sirius=s.get_star(2);
 			double lon=(6.0/24+45.0/1440+8.92/86400)*2*Math.PI;
 			double lat=-(16+42.0/60+58.0/3600)/180*Math.PI;
@@ -76,9 +82,19 @@ namespace planetarium
 			city[] c=null;
 			int count=0;
 			cities.create(p,"",ref c,ref count);
-			Assert.Equal(293,count);
-			Assert.Equal(293,c.Length);
+			Assert.Equal(296,count);
+			Assert.Equal(296,c.Length);
 			Assert.Equal("Třinec",c[0].getname());
+			HashSet<string> names=new HashSet<string>();
+			int a;
+			for (a=0;a<count;a++)
+			{
+				names.Add(c[a].getname());
+			}
+			Assert.Subset(names,new HashSet<string> {"Lunae Planum","Malea Planum","Meridiani Planum","Nepenthes Planum","Oenotria Plana"});
+			Assert.Equal("Bombej",c[103].getname());
+			Assert.Equal(19.08,c[103].get_lat()/Math.PI*180,2);
+			Assert.Equal(72.88,c[103].get_long()/Math.PI*180,2);
 			c[0].compute_position(t0);
 			double x=c[0].getx(),y=c[0].gety(),z=c[0].getz();
 			Assert.Equal(6378,length(x,y,z),6);
@@ -191,6 +207,12 @@ namespace planetarium
 				r.move(1,p,8,null);
 			}
 			Assert.True(r.is_ground());
+			// A longer step still gives the surface's velocity, not its displacement.
+			c.compute_position(t0.AddSeconds(610));
+			r.move(10,p,8,null);
+			vector w=r.get_rotation(p[1]);
+			Assert.Equal(w.x,r.getvx(),3);
+			Assert.Equal(w.y,r.getvy(),3);
 		}
 
 		[Fact]
