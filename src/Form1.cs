@@ -193,7 +193,6 @@ namespace planetarium
 			for (b=0;b<stars.number;b++)
 			{
 				star st=s.get_star(b);
-				if (st.distance==0) continue;
 				if (!project(st.getx(),st.gety(),st.getz(),out pt)) continue;
 				size=Math.Max(1,5-st.magnitude);
 				g.FillEllipse(Brushes.White,pt.X-(float)size/2,pt.Y-(float)size/2,(float)size,(float)size);
