@@ -34,7 +34,6 @@ namespace planetarium
 			this.motora=motora;
 			this.c=c;
 			this.r=r;
-			this.c=c;
 			this.owner=owner;
 			// The points are planets so that each can be moved by planet.move under the same
 			// gravity as the real bodies; the constructor values are placeholders overwritten
@@ -65,7 +64,6 @@ namespace planetarium
 				// North is the global z axis with its component along up removed; at a city
 				// exactly on a pole this leaves a zero vector and normalize has no direction to
 				// return.
-				north=new vector(0,0,1);
 				dot=north.x*up.x+north.y*up.y+north.z*up.z;
 				proj=dot;
 				north.x=north.x-up.x*proj;
