@@ -52,7 +52,7 @@ namespace planetarium
 				vector up=new vector(0,0,0);
 				vector north=new vector(0,0,1);
 				vector east,dir;
-				double dot,proj;
+				double proj;
 				ha=ha/180*Math.PI;
 				ha=ha-lon;
 				// Up is the direction from the planet centre to the city, so it depends on the
@@ -64,8 +64,7 @@ namespace planetarium
 				// North is the global z axis with its component along up removed; at a city
 				// exactly on a pole this leaves a zero vector and normalize has no direction to
 				// return.
-				dot=north.x*up.x+north.y*up.y+north.z*up.z;
-				proj=dot;
+				proj=north.x*up.x+north.y*up.y+north.z*up.z;
 				north.x=north.x-up.x*proj;
 				north.y=north.y-up.y*proj;
 				north.z=north.z-up.z*proj;
@@ -76,8 +75,7 @@ namespace planetarium
 				east.x=up.z*north.y-up.y*north.z;
 				east.y=up.x*north.z-up.z*north.x;
 				east.z=up.y*north.x-up.x*north.y;
-				dot=east.x*up.x+east.y*up.y+east.z*up.z;
-				proj=dot;
+				proj=east.x*up.x+east.y*up.y+east.z*up.z;
 				east.x=east.x-up.x*proj;
 				east.y=east.y-up.y*proj;
 				east.z=east.z-up.z*proj;
@@ -153,9 +151,7 @@ namespace planetarium
 			up.normalize();
 			vector north=new vector(0,0,1);
 			vector east,dir;
-			double dot,proj;
-			dot=north.x*up.x+north.y*up.y+north.z*up.z;
-			proj=dot;
+			double proj=north.x*up.x+north.y*up.y+north.z*up.z;
 			north.x=north.x-up.x*proj;
 			north.y=north.y-up.y*proj;
 			north.z=north.z-up.z*proj;
@@ -164,8 +160,7 @@ namespace planetarium
 			east.x=up.z*north.y-up.y*north.z;
 			east.y=up.x*north.z-up.z*north.x;
 			east.z=up.y*north.x-up.x*north.y;
-			dot=east.x*up.x+east.y*up.y+east.z*up.z;
-			proj=dot;
+			proj=east.x*up.x+east.y*up.y+east.z*up.z;
 			east.x=east.x-up.x*proj;
 			east.y=east.y-up.y*proj;
 			east.z=east.z-up.z*proj;
@@ -528,8 +523,7 @@ namespace planetarium
 			per.z=point[0].getz()+point[3].getz()+point[4].getz()+point[7].getz()-point[1].getz()-point[2].getz()-point[5].getz()-point[6].getz();
 			per.z=per.z/4;
 			per.normalize();
-			d=per.x*diff.x+per.y*diff.y+per.z*diff.z;
-			double proj=d;
+			double proj=per.x*diff.x+per.y*diff.y+per.z*diff.z;
 			per.x=per.x-diff.x*proj;
 			per.y=per.y-diff.y*proj;
 			per.z=per.z-diff.z*proj;
