@@ -115,7 +115,6 @@ namespace planetarium
 			double dotref=distref;
 			double dist;
 			float loss;
-			float lastloss=100;
 			do
 			{
 				dist=dotref*AU;
@@ -127,16 +126,15 @@ namespace planetarium
 					(getz()-refplanet.getz())*(getz()-refplanet.getz()));
 				loss=(float)(dist/AU-distref);
 				if (dist-distref>e.distance) dotref-=loss; else dotref+=loss;
-				lastloss=loss;
 			}
 			while (Math.Abs(dist/AU-distref)>0.00001);
 			// A zero saved x means no earlier position, so speed sets a circular velocity instead
 			// of differencing positions.
 			if (savedx!=0)
 			{
-				vx=(x-savedx)/(float)addedtime;
-				vy=(y-savedy)/(float)addedtime;
-				vz=(z-savedz)/(float)addedtime;
+				vx=(x-savedx)/addedtime;
+				vy=(y-savedy)/addedtime;
+				vz=(z-savedz)/addedtime;
 				dist=(float)Math.Sqrt(vx*vx+vy*vy+vz*vz);
 				x1=vx/dist;
 				y1=vy/dist;
