@@ -434,19 +434,19 @@ namespace planetarium
 		/// </summary>
 		public vector get_rotation(planet e)
 		{
-			vector tomoon=new vector(0,0,0),beh=new vector(0,0,0);
-			tomoon.x=getx()-e.getx();
-			tomoon.y=gety()-e.gety();
-			tomoon.z=getz()-e.getz();
-			tomoon.normalize();
-			beh.x=-tomoon.y;
-			beh.y=tomoon.x;
-			beh.z=0;
+			vector up=new vector(0,0,0),rotation=new vector(0,0,0);
+			up.x=getx()-e.getx();
+			up.y=gety()-e.gety();
+			up.z=getz()-e.getz();
+			up.normalize();
+			rotation.x=-up.y;
+			rotation.y=up.x;
+			rotation.z=0;
 			// A period of zero makes w infinite and the drag below then has no finite value.
 			double w=2*Math.PI*e.get_radius()/e.get_period();
-			beh.x=beh.x*w;
-			beh.y=beh.y*w;
-			return beh;
+			rotation.x=rotation.x*w;
+			rotation.y=rotation.y*w;
+			return rotation;
 		}
 		/// <summary>
 		/// On the ground the box only follows its city; in flight each corner moves under gravity,
@@ -455,7 +455,7 @@ namespace planetarium
 		public void move(float time,planet[] pl,int used,rocket[] r)
 		{
 			vector diff=new vector(0,0,0),center=new vector(0,0,0),per=new vector(0,0,0),per2=new vector(0,0,0),dir,a2;
-			vector beh;
+			vector rotation;
 			double d;
 			double x,y,z;
 			if (c!=null)
@@ -572,24 +572,24 @@ namespace planetarium
 			// The drag factor falls linearly from 1.29 at the surface to zero at altitude 20.
 			// Example: altitude 10 gives 0.645.
 			if (d<20) cd=1.29*(1-d/20);
-			beh=get_rotation(pl[1]);
+			rotation=get_rotation(pl[1]);
 			for (b=0;b<8;b++)
 			{
 				// Drag works on each axis separately on the velocity relative to the rotating
 				// surface, and is the cube of that speed, so a large relative speed or time step
 				// can reverse the velocity instead of slowing it.
-				point[b].vx=point[b].vx-(point[b].vx-pl[1].vx-beh.x)*0.1*cd*(point[b].vx-pl[1].vx-beh.x)*(point[b].vx-pl[1].vx-beh.x);
-				point[b].vy=point[b].vy-(point[b].vy-pl[1].vy-beh.y)*0.1*cd*(point[b].vy-pl[1].vy-beh.y)*(point[b].vy-pl[1].vy-beh.y);
-				point[b].vz=point[b].vz-(point[b].vz-pl[1].vz-beh.z)*0.1*cd*(point[b].vz-pl[1].vz-beh.z)*(point[b].vz-pl[1].vz-beh.z);
+				point[b].vx=point[b].vx-(point[b].vx-pl[1].vx-rotation.x)*0.1*cd*(point[b].vx-pl[1].vx-rotation.x)*(point[b].vx-pl[1].vx-rotation.x);
+				point[b].vy=point[b].vy-(point[b].vy-pl[1].vy-rotation.y)*0.1*cd*(point[b].vy-pl[1].vy-rotation.y)*(point[b].vy-pl[1].vy-rotation.y);
+				point[b].vz=point[b].vz-(point[b].vz-pl[1].vz-rotation.z)*0.1*cd*(point[b].vz-pl[1].vz-rotation.z)*(point[b].vz-pl[1].vz-rotation.z);
 			}
 			if (parachute==true)
 			{
 				for (b=0;b<8;b++)
 				{
 					// The parachute adds ten times the base drag with the same form and after it.
-					point[b].vx=point[b].vx-(point[b].vx-pl[1].vx-beh.x)*1*cd*(point[b].vx-pl[1].vx-beh.x)*(point[b].vx-pl[1].vx-beh.x);
-					point[b].vy=point[b].vy-(point[b].vy-pl[1].vy-beh.y)*1*cd*(point[b].vy-pl[1].vy-beh.y)*(point[b].vy-pl[1].vy-beh.y);
-					point[b].vz=point[b].vz-(point[b].vz-pl[1].vz-beh.z)*1*cd*(point[b].vz-pl[1].vz-beh.z)*(point[b].vz-pl[1].vz-beh.z);
+					point[b].vx=point[b].vx-(point[b].vx-pl[1].vx-rotation.x)*1*cd*(point[b].vx-pl[1].vx-rotation.x)*(point[b].vx-pl[1].vx-rotation.x);
+					point[b].vy=point[b].vy-(point[b].vy-pl[1].vy-rotation.y)*1*cd*(point[b].vy-pl[1].vy-rotation.y)*(point[b].vy-pl[1].vy-rotation.y);
+					point[b].vz=point[b].vz-(point[b].vz-pl[1].vz-rotation.z)*1*cd*(point[b].vz-pl[1].vz-rotation.z)*(point[b].vz-pl[1].vz-rotation.z);
 				}
 			}
 			}
