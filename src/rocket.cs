@@ -454,7 +454,7 @@ namespace planetarium
 		/// </summary>
 		public void move(float time,planet[] pl,int used,rocket[] r)
 		{
-			vector diff=new vector(0,0,0),center=new vector(0,0,0),per=new vector(0,0,0),per2=new vector(0,0,0),dir,a2;
+			vector diff=new vector(0,0,0),center=new vector(0,0,0),per=new vector(0,0,0),per2=new vector(0,0,0),bottom,top;
 			vector rotation;
 			double d;
 			double x,y,z;
@@ -495,21 +495,21 @@ namespace planetarium
 			// Corners drift apart under gravity, so the box is rebuilt each step around the
 			// midpoint of the base and top centres, with its axis kept and its size reset to width
 			// and height.
-			dir=new vector(0,0,0);
-			dir.x=(point[0].getx()+point[1].getx()+point[2].getx()+point[3].getx())/4;
-			dir.y=(point[0].gety()+point[1].gety()+point[2].gety()+point[3].gety())/4;
-			dir.z=(point[0].getz()+point[1].getz()+point[2].getz()+point[3].getz())/4;
-			a2=new vector(0,0,0);
-			a2.x=(point[4].getx()+point[5].getx()+point[6].getx()+point[7].getx())/4;
-			a2.y=(point[4].gety()+point[5].gety()+point[6].gety()+point[7].gety())/4;
-			a2.z=(point[4].getz()+point[5].getz()+point[6].getz()+point[7].getz())/4;
-			diff.x=a2.x-dir.x;
-			diff.y=a2.y-dir.y;
-			diff.z=a2.z-dir.z;
+			bottom=new vector(0,0,0);
+			bottom.x=(point[0].getx()+point[1].getx()+point[2].getx()+point[3].getx())/4;
+			bottom.y=(point[0].gety()+point[1].gety()+point[2].gety()+point[3].gety())/4;
+			bottom.z=(point[0].getz()+point[1].getz()+point[2].getz()+point[3].getz())/4;
+			top=new vector(0,0,0);
+			top.x=(point[4].getx()+point[5].getx()+point[6].getx()+point[7].getx())/4;
+			top.y=(point[4].gety()+point[5].gety()+point[6].gety()+point[7].gety())/4;
+			top.z=(point[4].getz()+point[5].getz()+point[6].getz()+point[7].getz())/4;
+			diff.x=top.x-bottom.x;
+			diff.y=top.y-bottom.y;
+			diff.z=top.z-bottom.z;
 			diff.normalize();
-			center.x=(a2.x+dir.x)/2;
-			center.y=(a2.y+dir.y)/2;
-			center.z=(a2.z+dir.z)/2;
+			center.x=(top.x+bottom.x)/2;
+			center.y=(top.y+bottom.y)/2;
+			center.z=(top.z+bottom.z)/2;
 			x=center.x-height/2*diff.x;
 			y=center.y-height/2*diff.y;
 			z=center.z-height/2*diff.z;
