@@ -18,7 +18,7 @@ namespace planetarium
 		public DateTime clock;
 		private bool parachute;
 		private Timer timer;
-		private vector a,n,e;
+		private vector axis,north,east;
 		private float cx,cy,rad;
 		public Form1()
 		{
@@ -159,15 +159,15 @@ namespace planetarium
 		}
 		/// <summary>
 		/// Places the direction d in the round view: its angle from the axis over 90° is its share
-		/// of the radius, towards n upwards and towards e to the left, as the sky looks from below.
-		/// Directions more than 90° from the axis are behind the view.
+		/// of the radius, towards north upwards and towards east to the left, as the sky looks from
+		/// below. Directions more than 90° from the axis are behind the view.
 		/// </summary>
 		private bool project(double dx,double dy,double dz,out PointF pt)
 		{
 			double len=Math.Sqrt(dx*dx+dy*dy+dz*dz);
-			double da=(dx*a.x+dy*a.y+dz*a.z)/len;
-			double dn=dx*n.x+dy*n.y+dz*n.z;
-			double de=dx*e.x+dy*e.y+dz*e.z;
+			double da=(dx*axis.x+dy*axis.y+dz*axis.z)/len;
+			double dn=dx*north.x+dy*north.y+dz*north.z;
+			double de=dx*east.x+dy*east.y+dz*east.z;
 			double side=Math.Sqrt(dn*dn+de*de);
 			if (side==0) side=1;
 			double t=Math.Acos(Math.Min(1,da))/(Math.PI/2)*rad;
@@ -182,10 +182,10 @@ namespace planetarium
 			double dx,dy,dz,d,size;
 			rocket ro=r[0];
 			g.Clear(Color.Black);
-			a=ro.get_north();
-			a=new vector(-a.x,-a.y,-a.z);
-			n=ro.get_up();
-			e=ro.get_east();
+			axis=ro.get_north();
+			axis=new vector(-axis.x,-axis.y,-axis.z);
+			north=ro.get_up();
+			east=ro.get_east();
 			cx=ClientSize.Width/2;
 			cy=(ClientSize.Height-20)/2;
 			rad=Math.Min(cx,cy)-10;
